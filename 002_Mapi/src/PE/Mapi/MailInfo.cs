@@ -1,0 +1,6 @@
+namespace PE.Mapi
+{
+    class MailInfo
+    {
+    }
+}
