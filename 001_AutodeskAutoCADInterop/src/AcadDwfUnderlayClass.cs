@@ -13,6 +13,7 @@ namespace Autodesk.AutoCAD.Interop
     [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Autodesk.AutoCAD.Interop.IAcadObjectEvents\0\0"), Guid("457B965C-E67F-43FB-9491-69162DB62BE0")]
     public class AcadDwfUnderlayClass : IAcadUnderlay, AcadDwfUnderlay, IAcadObjectEvents_Event, IAcadDwfUnderlay
     {
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
         /// <summary>
         /// DispIds must match the type library; late-bound callers dispatch by these numbers, so
         /// changing one sends the call to a different member. The same member is also reachable

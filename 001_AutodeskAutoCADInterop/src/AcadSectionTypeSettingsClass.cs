@@ -15,6 +15,8 @@ namespace Autodesk.AutoCAD.Interop {
     [Guid("7084FE2D-DDE9-40B8-A8E7-5B394FDDE6D0")]
     [ComSourceInterfaces("Autodesk.AutoCAD.Interop.IAcadObjectEvents\0\0")]
     public class AcadSectionTypeSettingsClass : IAcadSectionTypeSettings2, AcadSectionTypeSettings, IAcadObjectEvents_Event, IAcadSectionTypeSettings {
+
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
         
         /// <summary>
         /// Every member below is an explicit interface implementation, so its name, type and order

@@ -13,6 +13,8 @@ namespace Autodesk.AutoCAD.Interop {
     [GuidAttribute("E91DFDA0-8267-4145-8204-57EA28745430")]
     public class AcadSubDMeshFaceClass : IAcadSubDMeshFace, AcadSubDMeshFace, IAcadObjectEvents_Event {
 
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         /// <summary>
         /// Dispatch id 1024 binds this member to the COM slot. Renumbering it would route calls to
         /// a different method.

@@ -13,6 +13,8 @@ namespace Autodesk.AutoCAD.Interop {
     [GuidAttribute("1CF6419C-EB08-446A-B21A-8648A9B44565")]
     public class AcadSubDMeshVertexClass : IAcadSubDMeshVertex, AcadSubDMeshVertex, IAcadObjectEvents_Event {
 
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         /// <summary>
         /// Dispatch id 1024 must stay aligned with the type library. It is also hidden from
         /// browsing.

@@ -13,6 +13,8 @@ namespace Autodesk.AutoCAD.Interop {
     [GuidAttribute("1E24C48F-197D-42F6-A865-3D95F0AB2D27")]
     public class AcadSurfaceClass : IAcadSurface, AcadSurface, IAcadObjectEvents_Event {
 
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         /// <summary>
         /// Type and value come back as VARIANTs that are filled in parallel. Both must be read
         /// together for the given AppName.

@@ -13,6 +13,8 @@ namespace Autodesk.AutoCAD.Interop {
     [GuidAttribute("190FB7CC-91C6-4948-B85C-C94688D75324")]
     public class AcadSweptSurfaceClass : IAcadSweptSurface, AcadSweptSurface, IAcadObjectEvents_Event {
 
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         /// <summary>
         /// Type and value arrays are returned together as VARIANTs for AppName.
         /// </summary>
