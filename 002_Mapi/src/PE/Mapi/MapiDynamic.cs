@@ -27,9 +27,10 @@ namespace PE.Mapi
         public static bool SendEmailByMapi(string recipient, string subject, string body, string attachment, IntPtr formHandle, string dllPath)
         {
             var recips = new List<MapiRecipDesc>();
-            foreach (string address in recipient.Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
+            foreach (string part in recipient.Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries))
             {
-                recips.Add(new MapiRecipDesc { recipClass = MAPI_TO, name = address.Trim(), address = "SMTP:" + address.Trim() });
+                string address = part.Trim();
+                recips.Add(new MapiRecipDesc { recipClass = MAPI_TO, name = address, address = "SMTP:" + address });
             }
 
             var files = new List<MapiFileDesc>();
