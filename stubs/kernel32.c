@@ -2,7 +2,8 @@
  * Stand-in for the Windows kernel32.dll exports that MapiDynamicDll imports:
  * LoadLibrary, GetProcAddress and FreeLibrary, over dlopen, dlsym and dlclose.
  * Preloaded into mono (LD_PRELOAD), where kernel32.dll resolves to the process.
- * On success errno is left at 0, since Mono's Marshal.GetLastWin32Error reads it.
+ * As in Windows, the last error (errno, which Mono's Marshal.GetLastWin32Error reads)
+ * is set when a call fails and left as it was when it succeeds.
  */
 #include <dlfcn.h>
 #include <errno.h>
@@ -11,14 +12,18 @@
 void *LoadLibrary(const char *path)
 {
     void *lib = dlopen(path, RTLD_NOW | RTLD_LOCAL);
-    errno = lib != NULL ? 0 : ENOENT;
+    if (lib == NULL) {
+        errno = ENOENT;
+    }
     return lib;
 }
 
 void *GetProcAddress(void *lib, const char *name)
 {
     void *function = dlsym(lib, name);
-    errno = function != NULL ? 0 : ENOENT;
+    if (function == NULL) {
+        errno = ENOENT;
+    }
     return function;
 }
 

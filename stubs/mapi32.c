@@ -5,7 +5,6 @@
  * It returns SUCCESS_SUCCESS, or MAPI_E_ATTACHMENT_NOT_FOUND when an
  * attachment's file does not exist.
  */
-#include <errno.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <unistd.h>
@@ -56,7 +55,6 @@ uint32_t MAPISendMail(void *session, uintptr_t uiParam, MapiMessage *message, ui
     uint32_t index;
     for (index = 0; index < message->nFileCount; index++) {
         if (access(text(message->lpFiles[index].lpszPathName), F_OK) != 0) {
-            errno = 0;
             return MAPI_E_ATTACHMENT_NOT_FOUND;
         }
     }
@@ -69,6 +67,5 @@ uint32_t MAPISendMail(void *session, uintptr_t uiParam, MapiMessage *message, ui
         printf("Attachment: %s (%s)\n", text(message->lpFiles[index].lpszPathName), text(message->lpFiles[index].lpszFileName));
     }
     fflush(stdout);
-    errno = 0;
     return SUCCESS_SUCCESS;
 }

@@ -83,6 +83,8 @@ namespace Program.Tests
             yield return new object[] { new[] { "-MailTo", "mailto:ann@example.com", "-DllPath", "missing/mapi32.so" } };
             yield return new object[] { new[] { "-MailTo", "https://example.com/", "-DllPath" + MapiClient } };
             yield return new object[] { new[] { "-MailTo", "mailto:ann@example.com?attachment=%2Fmissing%2Ffile.txt", "-DllPath" + MapiClient } };
+            yield return new object[] { new[] { "-MailTo", "mailto:ann@example.com", "-DllPath" + FindStub("kernel32.so") } };
+            yield return new object[] { new[] { "-MailTo", "mailto:ann@example.com", "-DllPath" + typeof(PE.Mapi.MailSendTo).Assembly.Location } };
         }
 
         [Theory]

@@ -45,13 +45,13 @@ namespace PE.Mapi
                 try
                 {
                     libraryHandle = LoadLibrary(dllPath);
-                    int error = Marshal.GetLastWin32Error();
+                    int error = libraryHandle == IntPtr.Zero ? Marshal.GetLastWin32Error() : 0;
                     if (libraryHandle != IntPtr.Zero && error == 0)
                     {
                         Trace.WriteLine($"Load library successful.");
 
                         IntPtr functionAddress = GetProcAddress(libraryHandle, funcName);
-                        error = Marshal.GetLastWin32Error();
+                        error = functionAddress == IntPtr.Zero ? Marshal.GetLastWin32Error() : 0;
                         if (functionAddress != IntPtr.Zero && error == 0)
                         {
                             Trace.WriteLine($"Get proc address successful.");
@@ -59,7 +59,7 @@ namespace PE.Mapi
                             if (Marshal.GetDelegateForFunctionPointer(functionAddress, typeof(DelegateDynamic)) is DelegateDynamic @delegate)
                             {
                                 exitCode = @delegate.Invoke(sess, hwnd, message, flg, rsv);
-                                error = Marshal.GetLastWin32Error();
+                                error = exitCode == 0 || exitCode == 1 ? 0 : Marshal.GetLastWin32Error();
                             }
                         }
                     }
