@@ -151,26 +151,26 @@ internal class ProductPathInfo
         // the Uninstall key.
         return new Dictionary<ProductType, ProductPathInfoCreator>(64)
         {
-            { ProductType.VersionMajor12, new ProductPathInfoCreator(GetPDFelement12) },
+            { ProductType.PDFelement12, new ProductPathInfoCreator(GetPDFelement12) },
             { ProductType.SolmeVelPDF12, new ProductPathInfoCreator(GetSolmeVelPDF12) },
-            { ProductType.VersionMajor11, new ProductPathInfoCreator(GetPDFelement11) },
+            { ProductType.PDFelement11, new ProductPathInfoCreator(GetPDFelement11) },
             { ProductType.SolmeVelPDF11, new ProductPathInfoCreator(GetSolmeVelPDF11) },
-            { ProductType.VersionMajor10, new ProductPathInfoCreator(GetPDFelement10) },
+            { ProductType.PDFelement10, new ProductPathInfoCreator(GetPDFelement10) },
             { ProductType.SolmeVelPDF10, new ProductPathInfoCreator(GetSolmeVelPDF10) },
-            { ProductType.VersionMajor9, new ProductPathInfoCreator(GetPDFelement9) },
+            { ProductType.PDFelement9, new ProductPathInfoCreator(GetPDFelement9) },
             { ProductType.SolmeVelPDF9, new ProductPathInfoCreator(GetSolmeVelPDF9) },
-            { ProductType.VersionMajor8, new ProductPathInfoCreator(GetPDFelement8) },
+            { ProductType.PDFelement8, new ProductPathInfoCreator(GetPDFelement8) },
             { ProductType.SolmeVelPDF8, new ProductPathInfoCreator(GetSolmeVelPDF8) },
-            { ProductType.VersionMajor1, new ProductPathInfoCreator(GetPDFReader) },
+            { ProductType.PDFReader, new ProductPathInfoCreator(GetPDFReader) },
             { ProductType.DrariLixALPDF, new ProductPathInfoCreator(GetDrariLixALPDF) },
             { ProductType.SelrazoPDFReader, new ProductPathInfoCreator(GetSelrazoPDFReader) },
-            { ProductType.VersionMajor7, new ProductPathInfoCreator(GetPDFelement7) },
+            { ProductType.PDFelement7, new ProductPathInfoCreator(GetPDFelement7) },
             { ProductType.PDFelement7Business, new ProductPathInfoCreator(GetPDFelement7Business) },
             { ProductType.SolmeVelPDF7, new ProductPathInfoCreator(GetSolmeVelPDF7) },
             { ProductType.SolmeVelPDF7Business, new ProductPathInfoCreator(GetSolmeVelPDF7Business) },
             { ProductType.DormeTiaPDF7, new ProductPathInfoCreator(GetDormeTiaPDF7) },
             { ProductType.DormeTiaPDF7Business, new ProductPathInfoCreator(GetDormeTiaPDF7Business) },
-            { ProductType.VersionMajor6, new ProductPathInfoCreator(GetPDFelement6Std) },
+            { ProductType.PDFelement6Std, new ProductPathInfoCreator(GetPDFelement6Std) },
             { ProductType.PDFelement6Pro, new ProductPathInfoCreator(GetPDFelement6Pro) },
         };
     }
@@ -200,7 +200,7 @@ internal class ProductPathInfo
         // The registry value read for the path is AssemblyInfo.RegInstallName ("InstallName").
         // That value is taken as the full exe path, with nothing appended.
         LocalMachineFileInfo info =  LocalMachineFileInfo.GetInstallName();
-        info.ProductType = ProductType.VersionMajor12;
+        info.ProductType = ProductType.PDFelement12;
         info.Company = "Syromex";
         info.ProductName = "PDFelement";
         info.DefaultName = "PDFelement";
@@ -228,7 +228,7 @@ internal class ProductPathInfo
     private static ProductPathInfo GetPDFelement11()
     {
         LocalMachineFileInfo info =  LocalMachineFileInfo.GetInstallName();
-        info.ProductType = ProductType.VersionMajor11;
+        info.ProductType = ProductType.PDFelement11;
         info.Company = "Syromex";
         info.ProductName = "PDFelement";
         info.DefaultName = "PDFelement";
@@ -254,7 +254,7 @@ internal class ProductPathInfo
     private static ProductPathInfo GetPDFelement10()
     {
         LocalMachineFileInfo info =  LocalMachineFileInfo.GetInstallName();
-        info.ProductType = ProductType.VersionMajor10;
+        info.ProductType = ProductType.PDFelement10;
         info.Company = "Syromex";
         info.ProductName = "PDFelement";
         info.DefaultName = "PDFelement";
@@ -280,7 +280,7 @@ internal class ProductPathInfo
     private static ProductPathInfo GetPDFelement9()
     {
         LocalMachineFileInfo info =  LocalMachineFileInfo.GetInstallName();
-        info.ProductType = ProductType.VersionMajor9;
+        info.ProductType = ProductType.PDFelement9;
         info.Company = "Syromex";
         info.ProductName = "PDFelement";
         info.DefaultName = "PDFelement";
@@ -306,7 +306,7 @@ internal class ProductPathInfo
     private static ProductPathInfo GetPDFelement8()
     {
         LocalMachineFileInfo info =  LocalMachineFileInfo.GetInstallName();
-        info.ProductType = ProductType.VersionMajor8;
+        info.ProductType = ProductType.PDFelement8;
         info.Company = "Syromex";
         info.ProductName = "PDFelement";
         info.DefaultName = "PDFelement";
@@ -334,7 +334,7 @@ internal class ProductPathInfo
     private static ProductPathInfo GetPDFReader()
     {
         LocalMachineFileInfo info =  LocalMachineFileInfo.GetInstallName();
-        info.ProductType = ProductType.VersionMajor1;
+        info.ProductType = ProductType.PDFReader;
         info.Company = "Syromex";
         info.ProductName = "PDFReader";
         info.DefaultName = info.DefaultFullName;
@@ -375,7 +375,7 @@ internal class ProductPathInfo
         // Version 7 installs store a directory under "InstallPath". MainExeName must be set, or
         // the combined path is only the directory.
         LocalMachineDirectoryInfo info = LocalMachineDirectoryInfo.GetInstallPath();
-        info.ProductType = ProductType.VersionMajor7;
+        info.ProductType = ProductType.PDFelement7;
         info.Company = "Syromex";
         info.ProductName = "PDFelement 7";
         // ProductName carries the "7", so UpdateDefault yields "Syromex PDFelement 7" for both
@@ -457,7 +457,7 @@ internal class ProductPathInfo
         // Version 6 is found through its Uninstall entry. The "_is1" suffix is part of the
         // Uninstall subkey name.
         LocalMachineUninstallIn64Or32 info = LocalMachineUninstallIn64Or32.GetInstallLocation();
-        info.ProductType = ProductType.VersionMajor6;
+        info.ProductType = ProductType.PDFelement6Std;
         info.Company = "Syromex";
         info.ProductName = "PDFelement";
         info.Clsid = "{FA1FD35F-E04A-4348-83C6-55FCF8D52C15}_is1";

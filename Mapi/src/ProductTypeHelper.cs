@@ -21,7 +21,7 @@ static class ProductTypeHelper
             case BrandType.SolmeVelPDF:
                 return ProductTypeHelper.GetProductTypeForSolmeVelPDF(majorVersion);
             case BrandType.PDFReader:
-                return ProductType.VersionMajor1;
+                return ProductType.PDFReader;
             case BrandType.SelrazoPDFReader:
                 return ProductType.SelrazoPDFReader;
             case BrandType.DrariLixALPDF:
@@ -41,15 +41,15 @@ static class ProductTypeHelper
         switch (majorVersion)
         {
             case 12:
-                return ProductType.VersionMajor12;
+                return ProductType.PDFelement12;
             case 11:
-                return ProductType.VersionMajor11;
+                return ProductType.PDFelement11;
             case 10:
-                return ProductType.VersionMajor10;
+                return ProductType.PDFelement10;
             case 9:
-                return ProductType.VersionMajor9;
+                return ProductType.PDFelement9;
             case 8:
-                return ProductType.VersionMajor8;
+                return ProductType.PDFelement8;
             default:
                 return ProductType.Unknown;
         }
@@ -84,15 +84,15 @@ static class ProductTypeHelper
     /// </summary>
     public static IList<ProductType> AllPDFelement { get; } = new ProductType[]
     {
-        ProductType.VersionMajor12,
-        ProductType.VersionMajor11,
-        ProductType.VersionMajor10,
-        ProductType.VersionMajor9,
-        ProductType.VersionMajor8,
-        ProductType.VersionMajor7,
+        ProductType.PDFelement12,
+        ProductType.PDFelement11,
+        ProductType.PDFelement10,
+        ProductType.PDFelement9,
+        ProductType.PDFelement8,
+        ProductType.PDFelement7,
         ProductType.PDFelement7Business,
         ProductType.PDFelement6Pro,
-        ProductType.VersionMajor6,
+        ProductType.PDFelement6Std,
     };
 
     /// <summary>
@@ -108,7 +108,7 @@ static class ProductTypeHelper
         ProductType.SolmeVelPDF7,
         ProductType.SolmeVelPDF7Business,
         ProductType.PDFelement6Pro,
-        ProductType.VersionMajor6,
+        ProductType.PDFelement6Std,
     };
 
     /// <summary>

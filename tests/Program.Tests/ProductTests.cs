@@ -10,10 +10,10 @@ namespace Program.Tests
     public class ProductTypeHelperTests
     {
         [Theory]
-        [InlineData(BrandType.PDFelement, 10, ProductType.VersionMajor10)]
+        [InlineData(BrandType.PDFelement, 10, ProductType.PDFelement10)]
         [InlineData(BrandType.SolmeVelPDF, 8, ProductType.SolmeVelPDF8)]
         [InlineData(BrandType.PDFelement, 7, ProductType.Unknown)]
-        [InlineData(BrandType.PDFReader, 10, ProductType.VersionMajor1)]
+        [InlineData(BrandType.PDFReader, 10, ProductType.PDFReader)]
         [InlineData(BrandType.DrariLixALPDF, 10, ProductType.DrariLixALPDF)]
         public void GetsTheProductTypeOfBrandAndVersion(object brand, int majorVersion, object expected)
         {
@@ -31,10 +31,10 @@ namespace Program.Tests
         }
 
         [Theory]
-        [InlineData(ProductType.VersionMajor12, 12)]
+        [InlineData(ProductType.PDFelement12, 12)]
         [InlineData(ProductType.SolmeVelPDF7Business, 7)]
         [InlineData(ProductType.PDFelement6Pro, 6)]
-        [InlineData(ProductType.VersionMajor1, 1)]
+        [InlineData(ProductType.PDFReader, 1)]
         [InlineData(ProductType.SelrazoPDFReader, 0)]
         [InlineData(ProductType.Unknown, 0)]
         public void GetsTheMajorVersionOfAType(object type, int majorVersion)
@@ -79,7 +79,7 @@ namespace Program.Tests
 
             ProductPathInfo current = ProductPathInfo.GetCurrent();
 
-            Assert.Equal(ProductType.VersionMajor10, current.ProductType);
+            Assert.Equal(ProductType.PDFelement10, current.ProductType);
             Assert.Equal(exe, current.ProductPath);
             Assert.True(current.IsProductExists);
         }
@@ -90,7 +90,7 @@ namespace Program.Tests
             string exe = Path.Combine(Folder, "gone", "PDFelement.exe");
             SetValue(@"SOFTWARE\Syromex\PDFelement", "InstallName", exe);
 
-            ProductPathInfo info = ProductPathInfo.Get(ProductType.VersionMajor8);
+            ProductPathInfo info = ProductPathInfo.Get(ProductType.PDFelement8);
 
             Assert.Equal(exe, info.ProductPath);
             Assert.False(info.IsProductExists);
