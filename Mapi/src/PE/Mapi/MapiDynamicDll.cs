@@ -24,7 +24,7 @@ namespace PE.Mapi
             this.DllPath = dllPath;
         }
 
-        private const string func = "MAPISendMail";
+        private const string FunctionName = "MAPISendMail";
 
         /// <summary>
         /// 执行发送邮件
@@ -36,7 +36,6 @@ namespace PE.Mapi
             // 出现错误时，将退出代码 0 和 1 统一改为 -2，表示启动失败。
             // </remarks>
 
-            const string funcName = func;
             string dllPath = this.DllPath;
             int exitCode = -1;
             if (!string.IsNullOrEmpty(dllPath) && File.Exists(dllPath))
@@ -50,13 +49,13 @@ namespace PE.Mapi
                     {
                         Trace.WriteLine($"Load library successful.");
 
-                        IntPtr functionAddress = GetProcAddress(libraryHandle, funcName);
+                        IntPtr functionAddress = GetProcAddress(libraryHandle, FunctionName);
                         error = functionAddress == IntPtr.Zero ? Marshal.GetLastWin32Error() : 0;
                         if (functionAddress != IntPtr.Zero && error == 0)
                         {
                             Trace.WriteLine($"Get proc address successful.");
 
-                            if (Marshal.GetDelegateForFunctionPointer(functionAddress, typeof(DelegateDynamic)) is DelegateDynamic @delegate)
+                            if (Marshal.GetDelegateForFunctionPointer(functionAddress, typeof(MAPISendMailDelegate)) is MAPISendMailDelegate @delegate)
                             {
                                 exitCode = @delegate.Invoke(sess, hwnd, message, flg, rsv);
                                 error = exitCode == 0 || exitCode == 1 ? 0 : Marshal.GetLastWin32Error();
@@ -111,7 +110,7 @@ namespace PE.Mapi
         private static extern bool FreeLibrary(IntPtr lib);
 
         [UnmanagedFunctionPointer(CallingConvention.Winapi, SetLastError = true)]
-        private delegate int DelegateDynamic(
+        private delegate int MAPISendMailDelegate(
             IntPtr sess,
             IntPtr hwnd,
             MapiMessage message,
