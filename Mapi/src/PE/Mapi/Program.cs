@@ -62,12 +62,12 @@ namespace PE.Mapi
             {
                 string appDataPath = Path.Combine(
                     Path.Combine(
-                        System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),
+                        Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),
                         "Syromex"), 
                     "MAPI");
                 string baseLogPath = Path.Combine(appDataPath, "Log");
                 var baseLogInfo = new DirectoryInfo(baseLogPath);
-                string baseLoggerFile = string.Format($"MAPI{IntPtr.Size * 8}");
+                string baseLoggerFile = $"MAPI{IntPtr.Size * 8}";
                 string extLoggerFile = ".log";
                 int baseFileCount = 10;
                 MoveOldLogger(baseLogInfo, baseLoggerFile, extLoggerFile, baseFileCount);
@@ -79,7 +79,7 @@ namespace PE.Mapi
                 var textWriterTraceListener = new TimeTextWriterTraceListener(Path.Combine(baseLogPath, $"{baseLoggerFile}{0}{extLoggerFile}"));
                 textWriterTraceListener.TraceOutputOptions |= TraceOptions.DateTime;
                 Trace.Listeners.Add(textWriterTraceListener);
-                Trace.WriteLine($"EnvironmentVersion: {System.Environment.Version}");
+                Trace.WriteLine($"EnvironmentVersion: {Environment.Version}");
                 Trace.WriteLine($"EnvironmentBit: {IntPtr.Size * 8}");
                 Trace.Flush();
 
@@ -110,20 +110,20 @@ namespace PE.Mapi
                 base.WriteIndent();
                 if ((TraceOutputOptions & TraceOptions.DateTime) == TraceOptions.DateTime)
                 {
-                    string datetime = System.DateTime.Now.ToString("yyyy'-'MM'-'dd HH':'mm':'ss:fff ", CultureInfo.InvariantCulture);
+                    string datetime = DateTime.Now.ToString("yyyy'-'MM'-'dd HH':'mm':'ss:fff ", CultureInfo.InvariantCulture);
                     Write(datetime);
                 }
             }
         }
 
-        static void MoveOldLogger(DirectoryInfo loggerDirectoryInfo, string fileNameWithoutExtension, string @extension, int maxCount)
+        static void MoveOldLogger(DirectoryInfo loggerDirectoryInfo, string fileNameWithoutExtension, string extension, int maxCount)
         {
             try
             {
                 if (loggerDirectoryInfo.Exists)
                 {
                     string fullName = loggerDirectoryInfo.FullName;
-                    var lastFileInfo = new FileInfo(Path.Combine(fullName, string.Format($"{fileNameWithoutExtension}{maxCount - 1}{@extension}")));
+                    var lastFileInfo = new FileInfo(Path.Combine(fullName, $"{fileNameWithoutExtension}{maxCount - 1}{extension}"));
                     if (lastFileInfo.Exists)
                     {
                         lastFileInfo.Delete();
@@ -131,7 +131,7 @@ namespace PE.Mapi
 
                     for (int index = maxCount - 2; index >= 0; index--)
                     {
-                        string fileName = string.Format($"{fileNameWithoutExtension}{index}{@extension}");
+                        string fileName = $"{fileNameWithoutExtension}{index}{extension}";
 
                         FileInfo currentFileInfo = new FileInfo(Path.Combine(fullName, fileName));
                         if (!currentFileInfo.Exists)
@@ -139,7 +139,7 @@ namespace PE.Mapi
                             continue;
                         }
 
-                        string moveFile = Path.Combine(fullName, string.Format($"{fileNameWithoutExtension}{index + 1}{@extension}"));
+                        string moveFile = Path.Combine(fullName, $"{fileNameWithoutExtension}{index + 1}{extension}");
                         currentFileInfo.MoveTo(moveFile);
                     }
                 }
