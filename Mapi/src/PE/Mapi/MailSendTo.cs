@@ -46,8 +46,8 @@ namespace PE.Mapi
             }
 
             string queryName = "BaseUrl";
-            Dictionary<string, string> directory = MapiUrlHelper.CreateQueryDictionary(mainValue, queryName);
-            if (directory.TryGetValue(queryName, out this.recipient) && this.recipient != null && this.recipient.Length > prefix.Length)
+            Dictionary<string, string> dictionary = MapiUrlHelper.CreateQueryDictionary(mainValue, queryName);
+            if (dictionary.TryGetValue(queryName, out this.recipient) && this.recipient != null && this.recipient.Length > prefix.Length)
             {
                 this.recipient = Uri.UnescapeDataString(this.recipient.Substring(prefix.Length));
             }
@@ -56,17 +56,17 @@ namespace PE.Mapi
                 this.recipient = string.Empty;
             }
 
-            if (!directory.TryGetValue("subject", out this.subject) || this.subject == null)
+            if (!dictionary.TryGetValue("subject", out this.subject) || this.subject == null)
             {
                 this.subject = string.Empty;
             }
 
-            if (!directory.TryGetValue("body", out this.body) || this.body == null)
+            if (!dictionary.TryGetValue("body", out this.body) || this.body == null)
             {
                 this.body = string.Empty;
             }
 
-            if (!directory.TryGetValue("attachment", out this.attachment) || this.attachment == null)
+            if (!dictionary.TryGetValue("attachment", out this.attachment) || this.attachment == null)
             {
                 this.attachment = string.Empty;
             }
@@ -78,14 +78,13 @@ namespace PE.Mapi
 
         public int SendEmail(IntPtr formHandle)
         {
-            var comm = MapiDynamic.SendEmailByMapi(
+            if (MapiDynamic.SendEmailByMapi(
                 this.recipient,
                 this.subject,
                 this.body,
                 this.attachment,
                 formHandle, 
-                this.dllPath);
-            if (comm)
+                this.dllPath))
             {
                 this.exitCode = 0;
             }

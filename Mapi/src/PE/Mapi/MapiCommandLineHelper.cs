@@ -73,14 +73,14 @@ namespace PE.Mapi
                 string commandLine = args[index];
                 if (!string.IsNullOrEmpty(commandLine) && switchCharsList.IndexOf(commandLine[0]) >= 0)
                 {
-                    string swithOriginalValue = commandLine.Substring(1).Trim();
-                    if (!swithOriginalValue.StartsWith(switchName, comparison) || swithOriginalValue.Length < switchName.Length)
+                    string switchOriginalValue = commandLine.Substring(1).Trim();
+                    if (!switchOriginalValue.StartsWith(switchName, comparison) || switchOriginalValue.Length < switchName.Length)
                     {
                         continue;
                     }
 
                     existing = true;
-                    switchValue = swithOriginalValue.Substring(switchName.Length);
+                    switchValue = switchOriginalValue.Substring(switchName.Length);
                     if (!string.IsNullOrEmpty(switchValue))
                     {
                         break;
