@@ -507,15 +507,13 @@ internal class ProductPathInfo
     {
         using (RegistryKey subRegistry = registry.OpenSubKey(registryPath))
         {
-            var value = subRegistry == null ? null : subRegistry.GetValue(registryName) as String;
-            return value;
+            return subRegistry == null ? null : subRegistry.GetValue(registryName) as String;
         }
     }
 
     protected String GetLocalMachineRegistryInfo(String registryPath, String registryName)
     {
-        var value = GetRegistryInfo(Registry.LocalMachine, registryPath, registryName);
-        return value;
+        return GetRegistryInfo(Registry.LocalMachine, registryPath, registryName);
     }
 
     /// <summary>
